@@ -29,9 +29,8 @@ namespace Agilent.B1500.Test.Methods.PrimitiveTest.ServiceInterface
 
 		static VersatileTestSetupConstraint()
 		{
-			// Always Editable; LookUpOperationalConstraint is not called here, so the environment
-			// variable has no effect.
-			Constraint = Constraints.Editable;
+			// Read once from STA_DIRECTCONTROL_CONSTRAINT; anything but Editable gives Default.
+			Constraint = LookUpOperationalConstraint();
 		}
 
 		//-----------------------------------------------------------------------------------------
