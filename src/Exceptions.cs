@@ -644,8 +644,7 @@ namespace Agilent.B1500.Test.Methods.PrimitiveTest.ServiceInterface
 
 		public void Add(IMatrixInstructionDescriptor item)
 		{
-			// An item that is not an IDescriptor reaches the base Add as null through the as cast.
-			base.Add(item as IDescriptor);
+			base.Add(item);
 		}
 		#region コンストラクタ
 
